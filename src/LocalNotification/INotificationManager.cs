@@ -1,0 +1,8 @@
+namespace LocalNotification
+{
+    interface INotificationManager
+    {
+        void SetNotification(string body, int delay, string title);
+        void CancelAllNotification();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Social
+{
+    [System.Serializable]
+    public class FacebookUser
+    {
+    }
+}

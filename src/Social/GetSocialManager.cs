@@ -1,0 +1,6 @@
+namespace Social
+{
+    public class GetSocialManager
+    {
+    }
+}
